@@ -8,12 +8,9 @@ using Ramco.VW.RT.Web.Core;
 using System.Collections;
 using Ramco.VW.RT.Web;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Dataset;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Ramco.VW.RT.WebControls;
-using Ramco.VW.RT.Web.DSManager;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace sdinauinv_

@@ -6,13 +6,9 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 
-using Ramco.Service.Data;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.Service;
-using Ramco.Service.Transform;
-using Ramco.VW.Util;
 
 #endregion
 
