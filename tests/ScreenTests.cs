@@ -51,7 +51,7 @@ namespace sdinauinv_.tests
 
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 ISessionManager ISManager = new SessionManager();
@@ -82,7 +82,7 @@ namespace sdinauinv_.tests
             ((IILBO)oScreen).ResetControls();
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 string sControlID = "btnSave";
@@ -109,7 +109,7 @@ namespace sdinauinv_.tests
             oILBO.SetDataItem("", "qty", 1, "5");
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 string sLinkID = "lnk", sDataItemName = "qty", sValue = "5";
@@ -140,7 +140,7 @@ namespace sdinauinv_.tests
             oContext.SetContextValue("btnSave", "click");
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 string sContextName = "btnSave";
@@ -166,7 +166,7 @@ namespace sdinauinv_.tests
             Assert.Null(((IILBO)oScreen).GetVariable("click"));
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 string sVariable = "click";
@@ -195,7 +195,7 @@ namespace sdinauinv_.tests
             Exception exxGiven = exx;
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 dScreen.UpdateScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htForm);
@@ -229,7 +229,7 @@ namespace sdinauinv_.tests
             Assert.True(oILBO.PreProcess3());
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
-            void Stages<T>(T oForm)
+            void Stages<T>(T oForm) where T : class
             {
                 T htForm = oForm;
                 Exception exx = new Exception("given");
