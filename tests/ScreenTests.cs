@@ -255,6 +255,7 @@ namespace sdinauinv_.tests
             object oScreen = CreateScreen(sScreen);
             IIlboCallOut oCallOut = (IIlboCallOut)oScreen;
             dynamic dScreen = oScreen;
+            // Each stage sets the target URL that it is handed, whatever it held, to "".
             string sTargetURL = "given";
             Assert.True(((IILBO)oScreen).PerformTask("btnSave", "click", "", out sTargetURL));
             Assert.Equal("", sTargetURL);
@@ -271,35 +272,31 @@ namespace sdinauinv_.tests
             bool bServiceResult = false;
             Exception exx = new Exception("given");
             Exception exxGiven = exx;
-            List<string> lstTargetURLs = new List<string>();
 
-            sTargetURL = "given";
             Assert.True(oCallOut.PerformTask_Start("btnSave", "click", "", out sTargetURL, ref htContextItems));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True(oCallOut.PerformTask_After_Context("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True(oCallOut.PerformTask_Before_ExecuteService("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True(oCallOut.PerformTask_After_ExecuteService("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True(oCallOut.PerformTask_End("btnSave", "click", "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_ErrHdlr("btnSave", "click", "", out sTargetURL, ref htContextItems, ref exx));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_Start("btnSave", "click", "", out sTargetURL, ref htItems));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_After_Context("btnSave", "click", "", out sTargetURL, ref htItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_Before_ExecuteService("btnSave", "click", "", out sTargetURL, ref htItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_After_ExecuteService("btnSave", "click", "", out sTargetURL, ref htItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_End("btnSave", "click", "", out sTargetURL, ref htItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
-            lstTargetURLs.Add(sTargetURL); sTargetURL = "given";
+            Assert.Equal("", sTargetURL);
             Assert.True((bool)dScreen.PerformTask_ErrHdlr("btnSave", "click", "", out sTargetURL, ref htItems, ref exx));
-            lstTargetURLs.Add(sTargetURL);
-
-            Assert.All(lstTargetURLs, sURL => Assert.Equal("", sURL));
+            Assert.Equal("", sTargetURL);
             Assert.False(bServiceResult);
             Assert.Same(oScreen, ISMContext);
             Assert.Same(ISManagerGiven, ISManager);
