@@ -1,6 +1,5 @@
 // Stand-in for the host runtime's screen interfaces (namespace Ramco.VW.RT.Web.Core): the host
 // program cannot be had here. Only the members that something calls are declared.
-using System.Collections.Generic;
 using System.Xml;
 using Ramco.VW.RT.Web.Controls;
 
