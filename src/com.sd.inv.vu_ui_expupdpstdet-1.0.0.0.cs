@@ -1696,7 +1696,7 @@ namespace sdinauinv_{
             {
                 
 
-                return true;
+                return null;
             }
             catch(Exception xException)
             {

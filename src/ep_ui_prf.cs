@@ -239,10 +239,9 @@ namespace sdinauinv_
             try
             {
 
-                // This returns a boxed true rather than null. The GetContextValue_Start, _End and
-                // _ErrHdlr hooks further down return null instead. Anyone reading the result must
-                // allow for both.
-                return true;
+                // Null means no value is supplied for sContextName, as from the
+                // GetContextValue_Start, _End and _ErrHdlr hooks further down.
+                return null;
             }
             catch (Exception ex)
             {

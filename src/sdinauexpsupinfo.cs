@@ -296,9 +296,9 @@ namespace sdinauinv_
         {
             try
             {
-                // This top-level getter returns the boxed value true for any context name, while
-                // the GetContextValue_Start, _End and _ErrHdlr stage hooks return null.
-                return true;
+                // Null means no value is supplied for sContextName, as from the
+                // GetContextValue_Start, _End and _ErrHdlr stage hooks.
+                return null;
             }
             catch (Exception ex)
             {

@@ -365,10 +365,9 @@ namespace sdinauinv_
             try
             {
 
-                // This top-level getter returns a boxed true, while the _Start, _End and _ErrHdlr
-                // context hooks below return null. Callers should not treat the two results as the
-                // same.
-                return true;
+                // Null means no value is supplied for sContextName, as from the _Start, _End and
+                // _ErrHdlr context hooks below.
+                return null;
             }
             catch (System.Exception exp)
             {

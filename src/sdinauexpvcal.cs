@@ -238,9 +238,9 @@ namespace sdinauinv_
 		{
 			try
 			{
-				// Always returns the boxed bool true, whatever context name is asked for. The
-				// GetContextValue_Start, _End and _ErrHdlr callouts return null instead.
-				return true;
+				// Null means no value is supplied for sContextName, as from the
+				// GetContextValue_Start, _End and _ErrHdlr callouts.
+				return null;
 			}
 			catch(Exception exx)
 			{

@@ -343,10 +343,9 @@ namespace sdinauinv_
             try // Please do not comment
             {
                 #region INSERT METHOD SOURCE HERE.
-                // This returns true for every context name. The GetContextValue_Start and _End
-                // hooks return null instead, so the two paths give different defaults for the same
-                // name.
-                return true;
+                // Null means no value is supplied for sContextName, as from the
+                // GetContextValue_Start and _End hooks.
+                return null;
                 #endregion
 
             } // Please do not comment Catch a As Exception

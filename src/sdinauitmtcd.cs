@@ -261,15 +261,15 @@ namespace sdinauinv_
 		}
 
 		/// <summary>
-		/// Returns true rather than null for every context name. GetContextValue_Start, _End and
-		/// _ErrHdlr return null, so callers of the public method always get a non-null object.
+		/// Returns null, no value supplied, for every context name, as GetContextValue_Start, _End
+		/// and _ErrHdlr do.
 		/// </summary>
 		public object GetContextValue(string sContextName) //----sErrNumber = ILBO0014
         {
             try
             {	
-				// The boxed value true is returned whatever sContextName is, even null or empty.
-				return true;
+				// Null is returned whatever sContextName is, even null or empty.
+				return null;
 			}
             catch (Exception ex)
             {
@@ -1633,8 +1633,7 @@ namespace sdinauinv_
 		
 		#region "GetContextValue"
 		/// <summary>
-		/// The GetContextValue stages return null. The public GetContextValue returns true, so the
-		/// two do not agree on the default value.
+		/// The GetContextValue stages return null, no value supplied, as the public GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 		{

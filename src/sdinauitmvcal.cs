@@ -221,14 +221,13 @@ throw new Exception( ex.Message,ex);
 }
 }
 /// <summary>
-/// Returns the boxed value true for every context name. The GetContextValue_* hooks return null
-/// instead, so the two entry points do not agree on a default.
+/// Returns null, no value supplied, for every context name, as the GetContextValue_* hooks do.
 /// </summary>
 public  object GetContextValue(string sContextName)
 		{
 try
 {
-object oContextValue=true;
+object oContextValue=null;
 return oContextValue;
 }
 catch ( Exception ex )

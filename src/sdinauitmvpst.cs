@@ -292,13 +292,12 @@ catch (Exception eIT_BO_JC)
 public Object GetContextValue(string sContextName)
 {
 
-    // Returns true rather than null, while GetContextValue_Start and _End return null. Callers
-    // that test for null see different results from the two paths.
+    // Returns null, no value supplied, as GetContextValue_Start and _End do.
     try
     {
         //No Changes Required
 
-        return true;
+        return null;
     }
     catch (Exception eIT_BO_JC)
     {

@@ -131,12 +131,12 @@ namespace sdinauinv_.tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void ContextValues_AreTrueFromTheScreenNullFromTheStagesAndSettingLeavesTheValue(string sScreen)
+        public void ContextValues_AreNullFromTheScreenAndTheStagesAndSettingLeavesTheValue(string sScreen)
         {
             object oScreen = CreateScreen(sScreen);
             IContext oContext = (IContext)oScreen;
             dynamic dScreen = oScreen;
-            Assert.Equal(true, oContext.GetContextValue("btnSave"));
+            Assert.Null(oContext.GetContextValue("btnSave"));
             oContext.SetContextValue("btnSave", "click");
             Stages(new Dictionary<string, object>());
             Stages(new Hashtable());
