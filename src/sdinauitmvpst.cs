@@ -27,15 +27,15 @@ try
 	
     return null;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     // The label and the "ILBO" number tell users which hook failed. Each hook family has its own
     // number, shared by its _Start, _End and _ErrHdlr variants.
     FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")",
-        "ILBO0004", eIT_BO_JC.Message);
+        "ILBO0004", xException.Message);
     // Every rethrow keeps the original message and passes the caught exception as InnerException,
     // so its type and stack trace stay reachable further up.
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -50,12 +50,12 @@ try
     return "";
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ")", "ILBO0005", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -68,12 +68,12 @@ try
 	//No Changes Required
 	
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -85,15 +85,13 @@ try
 	//No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	// string.Concat joins the pieces with no separator. For sTabName "T1" and OuterXml "<a/>" the
+	// The pieces are joined with no separator. For sTabName "T1" and OuterXml "<a/>" the
 	// label reads: ep_ui_prf : UpdateScreenData(sTabName = "T1", nodeScreenInfo ="<a/>").
-	string[] s1 = { "ep_ui_prf : UpdateScreenData(sTabName = \"",
-	                sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
 	// The whole screen XML is copied into the message text, so large screens give long messages.
-	FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 
@@ -108,11 +106,11 @@ try
     return null;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" +
-        sVariable + "\")", "ILBO0008", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        sVariable + "\")", "ILBO0008", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -130,12 +128,12 @@ try
 	return true;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "ILBO0009", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -149,11 +147,11 @@ try
 	
 	return 1;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID +
-        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -165,10 +163,10 @@ try
 	//No Changes Required
     return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 
@@ -180,10 +178,10 @@ try
     //No Changes Required
     return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-    FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -195,10 +193,10 @@ try
     //No Changes Required
     return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-    FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -210,10 +208,10 @@ try
 	//No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-    FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -226,12 +224,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-					nodeScreenInfo.OuterXml,"\")"};
-FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 
@@ -243,12 +239,10 @@ try
 	//No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	string[] s1 = {"ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName,
-	                "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"};
-	FillMessageObject(string.Concat(s1), "ILBO0017", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 
@@ -261,11 +255,11 @@ try
 
     return "";
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
     FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")",
-        "ILBO0018", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "ILBO0018", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -278,14 +272,12 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-    // The array is object[] so that Concat calls ToString on sContextValue. A null value
+    // Concatenation calls ToString on sContextValue. A null value
     // contributes an empty string, and a non-string value shows as its ToString text.
-    object[] s1 = {"ep_ui_prf : SetContextValue(sContextName = \"", sContextName,
-					"\", sContextValue = ", sContextValue, ")"};
-    FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+    throw new Exception(xException.Message, xException);
 }
 }
 
@@ -299,11 +291,11 @@ public Object GetContextValue(string sContextName)
 
         return null;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" +
-            sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+            sContextName + "\")", "ILBO0014", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
 }
 
@@ -317,10 +309,10 @@ public Boolean Constructor_Start(ref System.Collections.Generic.Dictionary<strin
     // True lets construction continue.
     return true;
 }
-catch (Exception eIT_BO_JC) {
+catch (Exception xException) {
 	// Wraps without adding anything, so the caller receives a new Exception holding the original
 	// as InnerException.
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	throw new Exception(xException.Message, xException);
 }
     }
 
@@ -329,8 +321,8 @@ public Boolean Constructor_Start(ref System.Collections.Hashtable htContextItems
     try {
         return true;
     }
-    catch (Exception eIT_BO_JC) {
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    catch (Exception xException) {
+        throw new Exception(xException.Message, xException);
     }
     }
 
@@ -340,9 +332,9 @@ try {
     return true;
 }
 
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-    throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    throw new Exception(xException.Message, xException);
 }
     }
 
@@ -352,9 +344,9 @@ public Boolean Constructor_After_AddViewInfo(ref System.Collections.Hashtable ht
         return true;
     }
 
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        throw new Exception(xException.Message, xException);
     }
     }
 
@@ -364,9 +356,9 @@ public Boolean Constructor_After_AddViewInfo(ref System.Collections.Hashtable ht
     return true;
 }
 
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	throw new Exception(xException.Message, xException);
 }
     }
 
@@ -376,9 +368,9 @@ public Boolean Constructor_After_InitializeControls(ref System.Collections.Hasht
         return true;
     }
 
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        throw new Exception(xException.Message, xException);
     }
     }
 
@@ -388,8 +380,8 @@ public Boolean Constructor_After_InitializeControls(ref System.Collections.Hasht
     return true;
 }
 
-catch (Exception eIT_BO_JC) {
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+catch (Exception xException) {
+	throw new Exception(xException.Message, xException);
 }
     }
 
@@ -399,8 +391,8 @@ public Boolean Constructor_End(ref System.Collections.Hashtable htContextItems)
         return true;
     }
 
-    catch (Exception eIT_BO_JC) {
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+    catch (Exception xException) {
+        throw new Exception(xException.Message, xException);
     }
     }
 
@@ -413,13 +405,13 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 // The label names InitializeControls(), and the Start, End and ErrHdlr hooks all share it with
 // number ILBO0001. The message alone does not show which stage failed.
 FillMessageObject("sdinauitmvpst : InitializeControls()", "ILBO0001",
-eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void InitializeControls_Start(ref System.Collections.Hashtable htContextItems)
@@ -431,11 +423,11 @@ public void InitializeControls_Start(ref System.Collections.Hashtable htContextI
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : InitializeControls()", "ILBO0001",
-        eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void InitializeControls_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -447,11 +439,11 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : InitializeControls()", "ILBO0001",
-eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void InitializeControls_End(ref System.Collections.Hashtable htContextItems)
@@ -463,11 +455,11 @@ public void InitializeControls_End(ref System.Collections.Hashtable htContextIte
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : InitializeControls()", "ILBO0001",
-        eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -483,11 +475,11 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : InitializeControls()", "ILBO0001",
-eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception exx )
@@ -499,11 +491,11 @@ public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContex
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : InitializeControls()", "ILBO0001",
-        eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void ResetControls_Start(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -515,10 +507,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void ResetControls_Start(ref System.Collections.Hashtable htContextItems)
@@ -530,10 +522,10 @@ public void ResetControls_Start(ref System.Collections.Hashtable htContextItems)
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void ResetControls_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -545,10 +537,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void ResetControls_End(ref System.Collections.Hashtable htContextItems)
@@ -560,10 +552,10 @@ public void ResetControls_End(ref System.Collections.Hashtable htContextItems)
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void ResetControls_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception exx)
@@ -575,10 +567,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception exx)
@@ -590,10 +582,10 @@ public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItem
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : ResetControls()", "ILBO0002", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void AddViewInfo_Start(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -605,10 +597,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
@@ -620,10 +612,10 @@ public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -639,10 +631,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems,ref ISessionManager ISManager,ref IContext ISMContext)
@@ -654,10 +646,10 @@ public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContext
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void AddViewInfo_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref ISessionManager ISManager,ref IContext ISMContext)
@@ -669,10 +661,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems,ref ISessionManager ISManager,ref IContext ISMContext)
@@ -684,10 +676,10 @@ public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems,ref 
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void AddViewInfo_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref ISessionManager ISManager,ref IContext ISMContext,ref Exception exx)
@@ -699,10 +691,10 @@ try
 
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref ISessionManager ISManager,ref IContext ISMContext,ref Exception exx)
@@ -714,10 +706,10 @@ public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,
 
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : AddViewInfo()", "ILBO0003", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -733,11 +725,11 @@ try
 return null;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetControl(sControlID = \"" + sControlID + "\")",
-"ILBO0004", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0004", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems,ref String sControlID)
@@ -750,11 +742,11 @@ public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems
         return null;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetControl(sControlID = \"" + sControlID + "\")",
-        "ILBO0004", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "ILBO0004", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public IControl GetControl_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref String sControlID)
@@ -768,11 +760,11 @@ try
 	return null;
 	
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetControl(sControlID = \"" + sControlID + "\")",
-"ILBO0004", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0004", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public IControl GetControl_End(ref System.Collections.Hashtable htContextItems,ref String sControlID)
@@ -785,11 +777,11 @@ public IControl GetControl_End(ref System.Collections.Hashtable htContextItems,r
         return null;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetControl(sControlID = \"" + sControlID + "\")",
-        "ILBO0004", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "ILBO0004", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref String sControlID,ref Exception exx)
@@ -802,11 +794,11 @@ try
 return null;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetControl(sControlID = \"" + sControlID + "\")",
-"ILBO0004", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0004", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref String sControlID,ref Exception exx)
@@ -819,11 +811,11 @@ public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextIte
         return null;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetControl(sControlID = \"" + sControlID + "\")",
-        "ILBO0004", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "ILBO0004", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -840,12 +832,12 @@ try
 return "";
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDataItem(sLinkID = \"" + sLinkID +
 "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+nInstance + ")", "ILBO0005", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public String GetDataItem_Start(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref System.Collections.Hashtable htContextItems)
@@ -858,12 +850,12 @@ public String GetDataItem_Start(ref String sLinkID,ref String sDataItemName,ref 
         return "";
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ")", "ILBO0005", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public String GetDataItem_End(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -876,12 +868,12 @@ try
 return "";
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDataItem(sLinkID = \"" + sLinkID +
 "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+nInstance + ")", "ILBO0005", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public String GetDataItem_End(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref System.Collections.Hashtable htContextItems)
@@ -894,12 +886,12 @@ public String GetDataItem_End(ref String sLinkID,ref String sDataItemName,ref lo
         return "";
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ")", "ILBO0005", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public String GetDataItem_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception exx)
@@ -912,12 +904,12 @@ try
 return "";
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDataItem(sLinkID = \"" + sLinkID +
 "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+nInstance + ")", "ILBO0005", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public String GetDataItem_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref System.Collections.Hashtable htContextItems,ref Exception exx)
@@ -930,12 +922,12 @@ public String GetDataItem_ErrHdlr(ref String sLinkID,ref String sDataItemName,re
         return "";
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ")", "ILBO0005", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ")", "ILBO0005", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public long GetDataItemInstances_Start(ref String sLinkID,ref String sDataItemName,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -947,11 +939,11 @@ try
 
 return 1;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID +
-"\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public long GetDataItemInstances_Start(ref String sLinkID,ref String sDataItemName,ref System.Collections.Hashtable htContextItems)
@@ -963,11 +955,11 @@ public long GetDataItemInstances_Start(ref String sLinkID,ref String sDataItemNa
 
         return 1;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID +
-        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public long GetDataItemInstances_End(ref String sLinkID,ref String sDataItemName,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -979,11 +971,11 @@ try
 
 return 1;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID +
-"\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public long GetDataItemInstances_End(ref String sLinkID,ref String sDataItemName,ref System.Collections.Hashtable htContextItems)
@@ -995,11 +987,11 @@ public long GetDataItemInstances_End(ref String sLinkID,ref String sDataItemName
 
         return 1;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID +
-        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public long GetDataItemInstances_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception exx)
@@ -1011,11 +1003,11 @@ try
 
 return 1;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID +
-"\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public long GetDataItemInstances_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref System.Collections.Hashtable htContextItems,ref Exception exx)
@@ -1027,11 +1019,11 @@ public long GetDataItemInstances_ErrHdlr(ref String sLinkID,ref String sDataItem
 
         return 1;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetDataItemInstances(sLinkID = \"" + sLinkID +
-        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1045,12 +1037,12 @@ try
 //No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : SetDataItem(sLinkID = \"" + sLinkID +
 "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void SetDataItem_Start(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref String sValue,ref System.Collections.Hashtable htContextItems)
@@ -1061,12 +1053,12 @@ public void SetDataItem_Start(ref String sLinkID,ref String sDataItemName,ref lo
         //No Changes Required
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : SetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void SetDataItem_End(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref String sValue,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1077,12 +1069,12 @@ try
 //No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : SetDataItem(sLinkID = \"" + sLinkID +
 "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void SetDataItem_End(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref String sValue,ref System.Collections.Hashtable htContextItems)
@@ -1093,12 +1085,12 @@ public void SetDataItem_End(ref String sLinkID,ref String sDataItemName,ref long
         //No Changes Required
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : SetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void SetDataItem_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref String sValue,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -1109,12 +1101,12 @@ try
 //No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : SetDataItem(sLinkID = \"" + sLinkID +
 "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void SetDataItem_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref long nInstance,ref String sValue,ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -1125,12 +1117,12 @@ public void SetDataItem_ErrHdlr(ref String sLinkID,ref String sDataItemName,ref 
         //No Changes Required
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : SetDataItem(sLinkID = \"" + sLinkID +
         "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " +
-        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1146,11 +1138,11 @@ try
 return null;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetVariable(sVariable = \"" +
-sVariable + "\")", "ILBO0008", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+sVariable + "\")", "ILBO0008", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public IGlobalVariable GetVariable(ref String sVariable,ref System.Collections.Hashtable htContextItems)
@@ -1163,11 +1155,11 @@ public IGlobalVariable GetVariable(ref String sVariable,ref System.Collections.H
         return null;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetVariable(sVariable = \"" +
-        sVariable + "\")", "ILBO0008", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        sVariable + "\")", "ILBO0008", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1186,11 +1178,11 @@ try
 return true;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
 "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-"ILBO0009", eIT_BO_JC.Message);
+"ILBO0009", xException.Message);
 // Failure is reported through the return value only. The exception goes no further than the
 // session message.
 return false;
@@ -1207,11 +1199,11 @@ public Boolean PerformTask_Start(String sControlID,String sEventName,String sEve
         return true;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
+        "ILBO0009", xException.Message);
         return false;
     }
     }
@@ -1231,11 +1223,11 @@ try
 	return true;
 	
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
 "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-"ILBO0009", eIT_BO_JC.Message);
+"ILBO0009", xException.Message);
 return false;
 }
 }
@@ -1249,11 +1241,11 @@ public Boolean PerformTask_After_Context(String sControlID,String sEventName,Str
         return true;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
+        "ILBO0009", xException.Message);
         return false;
     }
     }
@@ -1268,11 +1260,11 @@ try
 	return true;
 	
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
 "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-"ILBO0009", eIT_BO_JC.Message);
+"ILBO0009", xException.Message);
 return false;
 }
 }
@@ -1286,11 +1278,11 @@ public Boolean PerformTask_Before_ExecuteService(String sControlID,String sEvent
         return true;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
+        "ILBO0009", xException.Message);
         return false;
     }
     }
@@ -1307,11 +1299,11 @@ try
 	return true;
 	
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
 "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-"ILBO0009", eIT_BO_JC.Message);
+"ILBO0009", xException.Message);
 return false;
 }
 }
@@ -1325,11 +1317,11 @@ public Boolean PerformTask_After_ExecuteService(String sControlID,String sEventN
         return true;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
+        "ILBO0009", xException.Message);
         return false;
     }
     }
@@ -1344,11 +1336,11 @@ try
 	return true;
 	
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
 "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-"ILBO0009", eIT_BO_JC.Message);
+"ILBO0009", xException.Message);
 return false;
 }
 }
@@ -1362,11 +1354,11 @@ public Boolean PerformTask_End(String sControlID,String sEventName,String sEvent
         return true;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
+        "ILBO0009", xException.Message);
         return false;
     }
     }
@@ -1384,11 +1376,11 @@ try
 return true;
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
 "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-"ILBO0009", eIT_BO_JC.Message);
+"ILBO0009", xException.Message);
 return false;
 }
 }
@@ -1403,11 +1395,11 @@ public Boolean PerformTask_ErrHdlr(String sControlID,String sEventName,String sE
         return true;
 
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : PerformTask(sControlID = \"" + sControlID +
         "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")",
-        "ILBO0009", eIT_BO_JC.Message);
+        "ILBO0009", xException.Message);
         return false;
     }
     }
@@ -1419,12 +1411,10 @@ public Boolean PerformTask_ErrHdlr(String sControlID,String sEventName,String sE
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-					nodeScreenInfo.OuterXml, "\")"};
-	FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 public void UpdateScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
@@ -1432,12 +1422,10 @@ public void UpdateScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInf
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-        nodeScreenInfo.OuterXml, "\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1448,12 +1436,10 @@ public void UpdateScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInf
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-nodeScreenInfo.OuterXml, "\")"};
-FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
@@ -1461,12 +1447,10 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName,ref X
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-        nodeScreenInfo.OuterXml, "\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void UpdateScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1474,12 +1458,10 @@ public void UpdateScreenData_Inside_SelectCase_TabName(ref String sTabName,ref X
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-nodeScreenInfo.OuterXml, "\")"};
-FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void UpdateScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
@@ -1487,12 +1469,10 @@ public void UpdateScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-        nodeScreenInfo.OuterXml, "\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void UpdateScreenData_ErrHdlr(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -1500,12 +1480,10 @@ public void UpdateScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-nodeScreenInfo.OuterXml, "\")"};
-FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void UpdateScreenData_ErrHdlr(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -1513,12 +1491,10 @@ public void UpdateScreenData_ErrHdlr(ref String sTabName,ref XmlNode nodeScreenI
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"",
-        nodeScreenInfo.OuterXml, "\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0010", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1532,10 +1508,10 @@ try
 //No Changes Required
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
@@ -1546,10 +1522,10 @@ public Boolean PreProcess1_Start(ref System.Collections.Hashtable htContextItems
         //No Changes Required
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess1_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1560,10 +1536,10 @@ try
 //No Changes Required
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess1_End(ref System.Collections.Hashtable htContextItems)
@@ -1574,10 +1550,10 @@ public Boolean PreProcess1_End(ref System.Collections.Hashtable htContextItems)
         //No Changes Required
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess1_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -1588,10 +1564,10 @@ try
 //No Changes Required
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -1602,10 +1578,10 @@ public Boolean PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextIte
         //No Changes Required
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess2_Start(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1617,10 +1593,10 @@ try
 
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
@@ -1632,10 +1608,10 @@ public Boolean PreProcess2_Start(ref System.Collections.Hashtable htContextItems
 
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1649,10 +1625,10 @@ try
 //No Changes Required
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
@@ -1663,10 +1639,10 @@ public Boolean PreProcess2_After_ExecuteService(ref System.Collections.Hashtable
         //No Changes Required
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess2_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1678,10 +1654,10 @@ try
 
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess2_End(ref System.Collections.Hashtable htContextItems)
@@ -1693,10 +1669,10 @@ public Boolean PreProcess2_End(ref System.Collections.Hashtable htContextItems)
 
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess2_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -1708,10 +1684,10 @@ try
 
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -1723,10 +1699,10 @@ public Boolean PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextIte
 
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess2()", "ILBO0012", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess3_Start(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1738,10 +1714,10 @@ try
 
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
@@ -1753,10 +1729,10 @@ public Boolean PreProcess3_Start(ref System.Collections.Hashtable htContextItems
 
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1770,10 +1746,10 @@ try
 //No Changes Required
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
@@ -1784,10 +1760,10 @@ public Boolean PreProcess3_After_ExecuteService(ref System.Collections.Hashtable
         //No Changes Required
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess1()", "ILBO0011", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess3_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1799,10 +1775,10 @@ try
 
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess3_End(ref System.Collections.Hashtable htContextItems)
@@ -1814,10 +1790,10 @@ public Boolean PreProcess3_End(ref System.Collections.Hashtable htContextItems)
 
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Boolean PreProcess3_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -1829,10 +1805,10 @@ try
 
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -1844,10 +1820,10 @@ public Boolean PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextIte
 
         return true;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : PreProcess3()", "ILBO0013", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Object GetContextValue_Start(ref String sContextName,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1859,11 +1835,11 @@ try
 
 return null;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetContextValue(sContextName = \"" +
-sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+sContextName + "\")", "ILBO0014", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Object GetContextValue_Start(ref String sContextName,ref System.Collections.Hashtable htContextItems)
@@ -1875,11 +1851,11 @@ public Object GetContextValue_Start(ref String sContextName,ref System.Collectio
 
         return null;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetContextValue(sContextName = \"" +
-        sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        sContextName + "\")", "ILBO0014", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Object GetContextValue_End(ref String sContextName,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1890,11 +1866,11 @@ try
 //No Changes Required
 return null;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetContextValue(sContextName = \"" +
-sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+sContextName + "\")", "ILBO0014", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 
@@ -1906,11 +1882,11 @@ public Object GetContextValue_End(ref String sContextName,ref System.Collections
         //No Changes Required
         return null;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetContextValue(sContextName = \"" +
-        sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        sContextName + "\")", "ILBO0014", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public Object GetContextValue_ErrHdlr(ref String sContextName,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -1921,11 +1897,11 @@ try
 //No Changes Required
 return null;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetContextValue(sContextName = \"" +
-sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+sContextName + "\")", "ILBO0014", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Object GetContextValue_ErrHdlr(ref String sContextName,ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -1936,11 +1912,11 @@ public Object GetContextValue_ErrHdlr(ref String sContextName,ref System.Collect
         //No Changes Required
         return null;
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
         FillMessageObject("sdinauitmvpst : GetContextValue(sContextName = \"" +
-        sContextName + "\")", "ILBO0014", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        sContextName + "\")", "ILBO0014", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -1952,12 +1928,10 @@ public Object GetContextValue_ErrHdlr(ref String sContextName,ref System.Collect
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-object[] s1 = {"sdinauitmvpst : SetContextValue(sContextName = \"", sContextName,
-"\", sContextValue = ", sContextValue, ")"};
-FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void SetContextValue_Start(ref String sContextName,ref Object sContextValue,ref System.Collections.Hashtable htContextItems)
@@ -1966,12 +1940,10 @@ public void SetContextValue_Start(ref String sContextName,ref Object sContextVal
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        object[] s1 = {"sdinauitmvpst : SetContextValue(sContextName = \"", sContextName,
-        "\", sContextValue = ", sContextValue, ")"};
-        FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void SetContextValue_End(ref String sContextName,ref Object sContextValue,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -1980,12 +1952,10 @@ public void SetContextValue_Start(ref String sContextName,ref Object sContextVal
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-object[] s1 = {"sdinauitmvpst : SetContextValue(sContextName = \"", sContextName,
-"\", sContextValue = ", sContextValue, ")"};
-FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void SetContextValue_End(ref String sContextName,ref Object sContextValue,ref System.Collections.Hashtable htContextItems)
@@ -1994,12 +1964,10 @@ public void SetContextValue_End(ref String sContextName,ref Object sContextValue
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        object[] s1 = {"sdinauitmvpst : SetContextValue(sContextName = \"", sContextName,
-        "\", sContextValue = ", sContextValue, ")"};
-        FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void SetContextValue_ErrHdlr(ref String sContextName,ref Object sContextValue,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -2007,12 +1975,10 @@ public void SetContextValue_End(ref String sContextName,ref Object sContextValue
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-object[] s1 = {"sdinauitmvpst : SetContextValue(sContextName = \"", sContextName,
-"\", sContextValue = ", sContextValue, ")"};
-FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void SetContextValue_ErrHdlr(ref String sContextName,ref Object sContextValue,ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -2021,12 +1987,10 @@ public void SetContextValue_ErrHdlr(ref String sContextName,ref Object sContextV
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        object[] s1 = {"sdinauitmvpst : SetContextValue(sContextName = \"", sContextName,
-        "\", sContextValue = ", sContextValue, ")"};
-        FillMessageObject(string.Concat(s1), "ILBO0015", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void GetScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -2034,12 +1998,10 @@ public void SetContextValue_ErrHdlr(ref String sContextName,ref Object sContextV
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	string[] s1 = {"sdinauitmvpst : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-					nodeScreenInfo.OuterXml,"\")"};
-	FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("sdinauitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 public void GetScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
@@ -2047,12 +2009,10 @@ public void GetScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInfo,r
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-        nodeScreenInfo.OuterXml,"\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void GetScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string,object> htContextItems)
@@ -2060,12 +2020,10 @@ public void GetScreenData_Start(ref String sTabName,ref XmlNode nodeScreenInfo,r
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	string[] s1 = {"sdinauitmvpst : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-					nodeScreenInfo.OuterXml,"\")"};
-	FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("sdinauitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 public void GetScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
@@ -2073,12 +2031,10 @@ public void GetScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,ref
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-        nodeScreenInfo.OuterXml,"\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     public void GetScreenData_ErrHdlr(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref Exception ex)
@@ -2086,12 +2042,10 @@ public void GetScreenData_End(ref String sTabName,ref XmlNode nodeScreenInfo,ref
 try
 {
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-	string[] s1 = {"sdinauitmvpst : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-					nodeScreenInfo.OuterXml,"\")"};
-	FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-	throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+	FillMessageObject("sdinauitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+	throw new Exception(xException.Message, xException);
 }
 }
 public void GetScreenData_ErrHdlr(ref String sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems,ref Exception ex)
@@ -2099,12 +2053,10 @@ public void GetScreenData_ErrHdlr(ref String sTabName,ref XmlNode nodeScreenInfo
     try
     {
     }
-    catch (Exception eIT_BO_JC)
+    catch (Exception xException)
     {
-        string[] s1 = {"sdinauitmvpst : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"",
-        nodeScreenInfo.OuterXml,"\")"};
-        FillMessageObject(string.Concat(s1), "ILBO0016", eIT_BO_JC.Message);
-        throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+        FillMessageObject("sdinauitmvpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", xException.Message);
+        throw new Exception(xException.Message, xException);
     }
     }
     /// <summary>
@@ -2118,12 +2070,10 @@ try
 //No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"sdinauitmvpst : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName,
-				"\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"};
-FillMessageObject(string.Concat(s1), "ILBO0017", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void GetTaskData_End(ref String sTabName,ref String sTaskName,ref XmlNode nodeScreenInfo)
@@ -2134,12 +2084,10 @@ try
 //No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"sdinauitmvpst : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName,
-				"\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"};
-FillMessageObject(string.Concat(s1), "ILBO0017", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public void GetTaskData_ErrHdlr(ref String sTabName,ref String sTaskName,ref XmlNode nodeScreenInfo,ref Exception ex)
@@ -2150,12 +2098,10 @@ try
 //No Changes Required
 
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
-string[] s1 = {"sdinauitmvpst : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName,
-				"\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )"};
-FillMessageObject(string.Concat(s1), "ILBO0017", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+FillMessageObject("sdinauitmvpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public string GetDisplayURL_Start(ref String sTabName)
@@ -2167,11 +2113,11 @@ try
 
 return "";
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")",
-"ILBO0018", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0018", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public string GetDisplayURL_End(ref String sTabName)
@@ -2183,11 +2129,11 @@ try
 
 return "";
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")",
-"ILBO0018", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0018", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public string GetDisplayURL_ErrHdlr(ref String sTabName,ref Exception ex)
@@ -2199,11 +2145,11 @@ try
 
 return "";
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : GetDisplayURL(sTabName = \"" + sTabName + "\")",
-"ILBO0018", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0018", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 /// <summary>
@@ -2218,11 +2164,11 @@ try
 // True lets the service call proceed.
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")",
-"ILBO0019", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0019", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean ExecuteService_End(ref String sServiceName)
@@ -2232,11 +2178,11 @@ try
 {
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")",
-"ILBO0019", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0019", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 public Boolean ExecuteService_ErrHdlr(ref String sServiceName,ref Exception ex)
@@ -2246,11 +2192,11 @@ try
 {
 return true;
 }
-catch (Exception eIT_BO_JC)
+catch (Exception xException)
 {
 FillMessageObject("sdinauitmvpst : ExecuteService(sServiceName = \"" + sServiceName + "\")",
-"ILBO0019", eIT_BO_JC.Message);
-throw new Exception(eIT_BO_JC.Message, eIT_BO_JC);
+"ILBO0019", xException.Message);
+throw new Exception(xException.Message, xException);
 }
 }
 
@@ -2269,13 +2215,13 @@ try
 {
 	//No Changes Required
 
-	Ramco.VW.RT.Web.Core.ISessionManager bInteractions =
+	Ramco.VW.RT.Web.Core.ISessionManager ISManager =
 	    (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-	Ramco.VW.RT.Web.Core.IMessage objMessageManager =
-	bInteractions.GetMessageObject();
+	Ramco.VW.RT.Web.Core.IMessage IMsg =
+	ISManager.GetMessageObject();
 	// Arguments go in the order number, text, method label, an empty string, then a fixed "5".
 	// Keep that order, because every caller relies on it.
-	objMessageManager.AddMessage(sErrNumber, sErrMessage,
+	IMsg.AddMessage(sErrNumber, sErrMessage,
 	sMethod, string.Empty, "5");
 }
 //Avoid throwing exception from Catch block
