@@ -2111,13 +2111,13 @@ namespace sdinauinv_
                 // The session manager is read from the current ASP.NET session under the key
                 // "SessionManager". Any failure here, such as running outside a request, is caught
                 // below and ignored.
-                ISessionManager m_SMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage m_MsgObj = m_SMgr.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error number, message and method label are passed through unchanged. The
                 // last argument is a fixed literal that is the same for every hook.
-                m_MsgObj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
         #endregion
         #region AsyncCallMethods

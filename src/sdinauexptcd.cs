@@ -2575,11 +2575,11 @@ namespace sdinauinv_
                 // The session manager is read from the "SessionManager" key of the current ASP.NET
                 // session and cast. If there is no HTTP context, no session, or the key is
                 // missing, this throws, and the empty catch below swallows it.
-                Ramco.VW.RT.Web.Core.ISessionManager SM = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage IMSManager = SM.GetMessageObject();
+                Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                Ramco.VW.RT.Web.Core.IMessage IMsg = ISManager.GetMessageObject();
                 // The error code, message and calling-method label are added to the session's
                 // message list. The trailing "5" is passed through unchanged for the host to read.
-                IMSManager.AddMessage(sErrNumber, @sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
