@@ -10,8 +10,7 @@ public  Ramco.VW.RT.Web.Controls.IControl GetControl( string sControlID)
 		{
  try
 {
- Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -31,8 +30,7 @@ public  string GetDataItem(string sLinkID, string sDataItemName,long nInstance)
 try
 {
 // An empty string rather than null keeps string handling in the caller free of null checks.
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -71,8 +69,7 @@ public  Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IGlobalVariable oGV=null;
-return oGV;
+return null;
 }
 catch ( Exception ex )
 {
@@ -90,8 +87,7 @@ public  bool PerformTask(string sControlID, string sEventName, string sEventDeta
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -108,8 +104,7 @@ public  long GetDataItemInstances(string sLinkID, string sDataItemName)
 try
 {
 // One is the count of instances, not an index. Changing it to 0 would make callers skip the item.
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -125,8 +120,7 @@ public  bool PreProcess1()
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -138,8 +132,7 @@ public  bool PreProcess2()
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -151,8 +144,7 @@ public  bool PreProcess3()
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -200,8 +192,7 @@ public  string GetDisplayURL(string sTabName)
 		{
 try
 {
-string sURL=""; ;
-return sURL;
+return "";
 }
 catch ( Exception ex )
 {
@@ -227,8 +218,7 @@ public  object GetContextValue(string sContextName)
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex )
 {
@@ -244,8 +234,7 @@ public  bool Constructor_Start (ref System.Collections.Generic.Dictionary<string
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -257,8 +246,7 @@ public  bool Constructor_Start (ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -269,8 +257,7 @@ public  bool Constructor_After_AddViewInfo (ref System.Collections.Generic.Dicti
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -281,8 +268,7 @@ public  bool Constructor_After_AddViewInfo (ref System.Collections.Hashtable htC
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -293,8 +279,7 @@ public  bool Constructor_After_InitializeControls (ref System.Collections.Generi
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -305,8 +290,7 @@ public  bool Constructor_After_InitializeControls (ref System.Collections.Hashta
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -317,8 +301,7 @@ public  bool Constructor_End (ref System.Collections.Generic.Dictionary<string,o
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -329,8 +312,7 @@ public  bool Constructor_End (ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-bool bResult=true;
-return bResult;
+return true;
 }
 catch (Exception ex)
 {
@@ -576,8 +558,7 @@ public  Ramco.VW.RT.Web.Controls.IControl  GetControl_Start(ref System.Collectio
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -589,8 +570,7 @@ public  Ramco.VW.RT.Web.Controls.IControl  GetControl_Start(ref System.Collectio
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -602,8 +582,7 @@ public  Ramco.VW.RT.Web.Controls.IControl  GetControl_End(ref System.Collections
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -615,8 +594,7 @@ public  Ramco.VW.RT.Web.Controls.IControl  GetControl_End(ref System.Collections
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -628,8 +606,7 @@ public  Ramco.VW.RT.Web.Controls.IControl  GetControl_ErrHdlr(ref System.Collect
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -641,8 +618,7 @@ public  Ramco.VW.RT.Web.Controls.IControl  GetControl_ErrHdlr(ref System.Collect
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IControl c=null;
-return c;
+return null;
 }
 catch ( Exception ex )
 {
@@ -658,8 +634,7 @@ public  string  GetDataItem_Start(ref string sLinkID, ref string sDataItemName,r
 		{
 try
 {
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -671,8 +646,7 @@ public  string  GetDataItem_Start(ref string sLinkID, ref string sDataItemName,r
 		{
 try
 {
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -684,8 +658,7 @@ public  string  GetDataItem_End(ref string sLinkID, ref string sDataItemName,ref
 		{
 try
 {
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -697,8 +670,7 @@ public  string  GetDataItem_End(ref string sLinkID, ref string sDataItemName,ref
 		{
 try
 {
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -710,8 +682,7 @@ public  string  GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName
 		{
 try
 {
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -723,8 +694,7 @@ public  string  GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName
 		{
 try
 {
-string sDataItemResult="";
-return sDataItemResult;
+return "";
 }
 catch ( Exception ex )
 {
@@ -739,8 +709,7 @@ public  long  GetDataItemInstances_Start(ref string sLinkID, ref string sDataIte
 		{
 try
 {
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -752,8 +721,7 @@ public  long  GetDataItemInstances_Start(ref string sLinkID, ref string sDataIte
 		{
 try
 {
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -765,8 +733,7 @@ public  long  GetDataItemInstances_End(ref string sLinkID, ref string sDataItemN
 		{
 try
 {
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -778,8 +745,7 @@ public  long  GetDataItemInstances_End(ref string sLinkID, ref string sDataItemN
 		{
 try
 {
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -791,8 +757,7 @@ public  long  GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataI
 		{
 try
 {
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -804,8 +769,7 @@ public  long  GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataI
 		{
 try
 {
-long nInstance=1;
-return nInstance;
+return 1;
 }
 catch ( Exception ex )
 {
@@ -888,8 +852,7 @@ public  Ramco.VW.RT.Web.Controls.IGlobalVariable  GetVariable(ref string sVariab
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IGlobalVariable oGV=null;
-return oGV;
+return null;
 }
 catch ( Exception ex )
 {
@@ -901,8 +864,7 @@ public  Ramco.VW.RT.Web.Controls.IGlobalVariable  GetVariable(ref string sVariab
 		{
 try
 {
-Ramco.VW.RT.Web.Controls.IGlobalVariable oGV=null;
-return oGV;
+return null;
 }
 catch ( Exception ex )
 {
@@ -922,8 +884,7 @@ public  bool  PerformTask_Start(string sControlID, string sEventName, string sEv
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -936,8 +897,7 @@ public  bool  PerformTask_Start(string sControlID, string sEventName, string sEv
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -954,8 +914,7 @@ public  bool  PerformTask_After_Context(string sControlID, string sEventName, st
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -968,8 +927,7 @@ public  bool  PerformTask_After_Context(string sControlID, string sEventName, st
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -982,8 +940,7 @@ public  bool  PerformTask_Before_ExecuteService(string sControlID, string sEvent
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -996,8 +953,7 @@ public  bool  PerformTask_Before_ExecuteService(string sControlID, string sEvent
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1014,8 +970,7 @@ public  bool  PerformTask_After_ExecuteService(string sControlID, string sEventN
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1028,8 +983,7 @@ public  bool  PerformTask_After_ExecuteService(string sControlID, string sEventN
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1042,8 +996,7 @@ public  bool  PerformTask_End(string sControlID, string sEventName, string sEven
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1056,8 +1009,7 @@ public  bool  PerformTask_End(string sControlID, string sEventName, string sEven
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1074,8 +1026,7 @@ public  bool  PerformTask_ErrHdlr(string sControlID, string sEventName, string s
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1088,8 +1039,7 @@ public  bool  PerformTask_ErrHdlr(string sControlID, string sEventName, string s
 sTargetURL="";
 try
 {
-bool blnReturn=true;
-return blnReturn;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1197,8 +1147,7 @@ public  bool  PreProcess1_Start(ref System.Collections.Generic.Dictionary<string
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1210,8 +1159,7 @@ public  bool  PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1223,8 +1171,7 @@ public  bool  PreProcess1_End(ref System.Collections.Generic.Dictionary<string,o
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1236,8 +1183,7 @@ public  bool  PreProcess1_End(ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1249,8 +1195,7 @@ public  bool  PreProcess1_ErrHdlr(ref System.Collections.Generic.Dictionary<stri
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1262,8 +1207,7 @@ public  bool  PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItem
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1275,8 +1219,7 @@ public  bool  PreProcess2_Start(ref System.Collections.Generic.Dictionary<string
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1288,8 +1231,7 @@ public  bool  PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1304,8 +1246,7 @@ public  bool  PreProcess2_After_ExecuteService(ref System.Collections.Generic.Di
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1317,8 +1258,7 @@ public  bool  PreProcess2_After_ExecuteService(ref System.Collections.Hashtable 
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1330,8 +1270,7 @@ public  bool  PreProcess2_End(ref System.Collections.Generic.Dictionary<string,o
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1343,8 +1282,7 @@ public  bool  PreProcess2_End(ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1356,8 +1294,7 @@ public  bool  PreProcess2_ErrHdlr(ref System.Collections.Generic.Dictionary<stri
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1369,8 +1306,7 @@ public  bool  PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItem
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1382,8 +1318,7 @@ public  bool  PreProcess3_Start(ref System.Collections.Generic.Dictionary<string
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1395,8 +1330,7 @@ public  bool  PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1408,8 +1342,7 @@ public  bool  PreProcess3_After_ExecuteService(ref System.Collections.Generic.Di
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1421,8 +1354,7 @@ public  bool  PreProcess3_After_ExecuteService(ref System.Collections.Hashtable 
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1434,8 +1366,7 @@ public  bool  PreProcess3_End(ref System.Collections.Generic.Dictionary<string,o
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1447,8 +1378,7 @@ public  bool  PreProcess3_End(ref System.Collections.Hashtable htContextItems)
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1460,8 +1390,7 @@ public  bool  PreProcess3_ErrHdlr(ref System.Collections.Generic.Dictionary<stri
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1473,8 +1402,7 @@ public  bool  PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItem
 		{
 try
 {
-			bool bResult=true;
-return bResult;
+return true;
 }
 catch ( Exception ex1 )
 {
@@ -1489,8 +1417,7 @@ public  object  GetContextValue_Start(ref string sContextName,ref System.Collect
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex )
 {
@@ -1502,8 +1429,7 @@ public  object  GetContextValue_Start(ref string sContextName,ref System.Collect
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex )
 {
@@ -1515,8 +1441,7 @@ public  object  GetContextValue_End(ref string sContextName,ref System.Collectio
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex )
 {
@@ -1528,8 +1453,7 @@ public  object  GetContextValue_End(ref string sContextName,ref System.Collectio
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex )
 {
@@ -1541,8 +1465,7 @@ public  object  GetContextValue_ErrHdlr(ref string sContextName,ref System.Colle
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex1 )
 {
@@ -1554,8 +1477,7 @@ public  object  GetContextValue_ErrHdlr(ref string sContextName,ref System.Colle
 		{
 try
 {
-object oContextValue=null;
-return oContextValue;
+return null;
 }
 catch ( Exception ex1 )
 {
@@ -1741,8 +1663,7 @@ public  string  GetDisplayURL_Start(ref string sTabName)
 		{
 try
 {
-string sURL=""; ;
-return sURL;
+return "";
 }
 catch ( Exception ex )
 {
@@ -1754,8 +1675,7 @@ public  string  GetDisplayURL_End(ref string sTabName)
 		{
 try
 {
-string sURL=""; ;
-return sURL;
+return "";
 }
 catch ( Exception ex )
 {
@@ -1767,8 +1687,7 @@ public  string  GetDisplayURL_ErrHdlr(ref string sTabName, ref System.Exception 
 		{
 try
 {
-string sURL=""; ;
-return sURL;
+return "";
 }
 catch ( Exception ex1 )
 {
@@ -1784,8 +1703,7 @@ public  bool  ExecuteService_Start(ref string sServiceName)
 		{
 try
 {
-			bool bServiceResult=true;
-return bServiceResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1797,8 +1715,7 @@ public  bool  ExecuteService_End(ref string sServiceName)
 		{
 try
 {
-			bool bServiceResult=true;
-return bServiceResult;
+return true;
 }
 catch ( Exception ex )
 {
@@ -1813,8 +1730,7 @@ public  bool  ExecuteService_ErrHdlr(ref string sServiceName, ref System.Excepti
 		{
 try
 {
-			bool bServiceResult=true;
-return bServiceResult;
+return true;
 }
 catch ( Exception ex1 )
 {
